@@ -2,7 +2,7 @@
 /// Holds the consistency check for one report table. It has no fields, so an instance keeps no
 /// state between calls and one instance can check any number of tables.
 /// </summary>
-public class formulaClac
+public partial class formulaClac
 {
     /// <summary>
     /// Runs every rule against rows 7 to 21 and returns all breaches as one string, one line per
