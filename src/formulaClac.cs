@@ -23,7 +23,7 @@ public partial class formulaClac
         // Blocks can be reordered or removed one at a time without affecting the others.
         decimal num = 0.0M;
         decimal num1 = 0.0M;
-        // Rows 0 to 6 and columns 0 to 3 and 12 are never read, so their contents have no effect
+        // Rows 0 to 6 and columns 0 to 3 are never read, so their contents have no effect
         // on the result. Column 4 is the left side of every single-column and three-part rule that
         // follows, and acts as the row total those columns are bounded by.
         num = arrRptData[7, 4];
@@ -314,7 +314,7 @@ public partial class formulaClac
         {
             textLogrule = textLogrule + " 行21列4 >= 行21列7 (" + num + ">=" + num1 + ")\r\n";
         }
-        // Columns 5, 6, 7, 11, 13, 16, 17, 18 and 19 each appear only in a rule against column 4
+        // Columns 5, 6, 7, 11, 12, 13, 16, 17, 18 and 19 each appear only in a rule against column 4
         // and in no sum. A change to the rule for one of them touches only its own group.
         num = arrRptData[7, 4];
         num1 = arrRptData[7, 11];
@@ -407,97 +407,96 @@ public partial class formulaClac
             textLogrule = textLogrule + " 行21列4 >= 行21列11 (" + num + ">=" + num1 + ")\r\n";
         }
         // The order of the groups fixes the order of the output. Lines come for column 5 across
-        // rows 7 to 21, then column 6, and so on, with column 19 before column 13 rather than in
-        // column-number order.
+        // rows 7 to 21, then column 6, and so on in column-number order.
         num = arrRptData[7, 4];
-        num1 = arrRptData[7, 19];
+        num1 = arrRptData[7, 12];
         if (num < num1)
         {
-            textLogrule = textLogrule + " 行7列4 >= 行7列19 (" + num + ">=" + num1 + ")\r\n";
+            textLogrule = textLogrule + " 行7列4 >= 行7列12 (" + num + ">=" + num1 + ")\r\n";
         }
         num = arrRptData[8, 4];
-        num1 = arrRptData[8, 19];
+        num1 = arrRptData[8, 12];
         if (num < num1)
         {
-            textLogrule = textLogrule + " 行8列4 >= 行8列19 (" + num + ">=" + num1 + ")\r\n";
+            textLogrule = textLogrule + " 行8列4 >= 行8列12 (" + num + ">=" + num1 + ")\r\n";
         }
         num = arrRptData[9, 4];
-        num1 = arrRptData[9, 19];
+        num1 = arrRptData[9, 12];
         if (num < num1)
         {
-            textLogrule = textLogrule + " 行9列4 >= 行9列19 (" + num + ">=" + num1 + ")\r\n";
+            textLogrule = textLogrule + " 行9列4 >= 行9列12 (" + num + ">=" + num1 + ")\r\n";
         }
         num = arrRptData[10, 4];
-        num1 = arrRptData[10, 19];
+        num1 = arrRptData[10, 12];
         if (num < num1)
         {
-            textLogrule = textLogrule + " 行10列4 >= 行10列19 (" + num + ">=" + num1 + ")\r\n";
+            textLogrule = textLogrule + " 行10列4 >= 行10列12 (" + num + ">=" + num1 + ")\r\n";
         }
         num = arrRptData[11, 4];
-        num1 = arrRptData[11, 19];
+        num1 = arrRptData[11, 12];
         if (num < num1)
         {
-            textLogrule = textLogrule + " 行11列4 >= 行11列19 (" + num + ">=" + num1 + ")\r\n";
+            textLogrule = textLogrule + " 行11列4 >= 行11列12 (" + num + ">=" + num1 + ")\r\n";
         }
         num = arrRptData[12, 4];
-        num1 = arrRptData[12, 19];
+        num1 = arrRptData[12, 12];
         if (num < num1)
         {
-            textLogrule = textLogrule + " 行12列4 >= 行12列19 (" + num + ">=" + num1 + ")\r\n";
+            textLogrule = textLogrule + " 行12列4 >= 行12列12 (" + num + ">=" + num1 + ")\r\n";
         }
         num = arrRptData[13, 4];
-        num1 = arrRptData[13, 19];
+        num1 = arrRptData[13, 12];
         if (num < num1)
         {
-            textLogrule = textLogrule + " 行13列4 >= 行13列19 (" + num + ">=" + num1 + ")\r\n";
+            textLogrule = textLogrule + " 行13列4 >= 行13列12 (" + num + ">=" + num1 + ")\r\n";
         }
         num = arrRptData[14, 4];
-        num1 = arrRptData[14, 19];
+        num1 = arrRptData[14, 12];
         if (num < num1)
         {
-            textLogrule = textLogrule + " 行14列4 >= 行14列19 (" + num + ">=" + num1 + ")\r\n";
+            textLogrule = textLogrule + " 行14列4 >= 行14列12 (" + num + ">=" + num1 + ")\r\n";
         }
         num = arrRptData[15, 4];
-        num1 = arrRptData[15, 19];
+        num1 = arrRptData[15, 12];
         if (num < num1)
         {
-            textLogrule = textLogrule + " 行15列4 >= 行15列19 (" + num + ">=" + num1 + ")\r\n";
+            textLogrule = textLogrule + " 行15列4 >= 行15列12 (" + num + ">=" + num1 + ")\r\n";
         }
         num = arrRptData[16, 4];
-        num1 = arrRptData[16, 19];
+        num1 = arrRptData[16, 12];
         if (num < num1)
         {
-            textLogrule = textLogrule + " 行16列4 >= 行16列19 (" + num + ">=" + num1 + ")\r\n";
+            textLogrule = textLogrule + " 行16列4 >= 行16列12 (" + num + ">=" + num1 + ")\r\n";
         }
         num = arrRptData[17, 4];
-        num1 = arrRptData[17, 19];
+        num1 = arrRptData[17, 12];
         if (num < num1)
         {
-            textLogrule = textLogrule + " 行17列4 >= 行17列19 (" + num + ">=" + num1 + ")\r\n";
+            textLogrule = textLogrule + " 行17列4 >= 行17列12 (" + num + ">=" + num1 + ")\r\n";
         }
         num = arrRptData[18, 4];
-        num1 = arrRptData[18, 19];
+        num1 = arrRptData[18, 12];
         if (num < num1)
         {
-            textLogrule = textLogrule + " 行18列4 >= 行18列19 (" + num + ">=" + num1 + ")\r\n";
+            textLogrule = textLogrule + " 行18列4 >= 行18列12 (" + num + ">=" + num1 + ")\r\n";
         }
         num = arrRptData[19, 4];
-        num1 = arrRptData[19, 19];
+        num1 = arrRptData[19, 12];
         if (num < num1)
         {
-            textLogrule = textLogrule + " 行19列4 >= 行19列19 (" + num + ">=" + num1 + ")\r\n";
+            textLogrule = textLogrule + " 行19列4 >= 行19列12 (" + num + ">=" + num1 + ")\r\n";
         }
         num = arrRptData[20, 4];
-        num1 = arrRptData[20, 19];
+        num1 = arrRptData[20, 12];
         if (num < num1)
         {
-            textLogrule = textLogrule + " 行20列4 >= 行20列19 (" + num + ">=" + num1 + ")\r\n";
+            textLogrule = textLogrule + " 行20列4 >= 行20列12 (" + num + ">=" + num1 + ")\r\n";
         }
         num = arrRptData[21, 4];
-        num1 = arrRptData[21, 19];
+        num1 = arrRptData[21, 12];
         if (num < num1)
         {
-            textLogrule = textLogrule + " 行21列4 >= 行21列19 (" + num + ">=" + num1 + ")\r\n";
+            textLogrule = textLogrule + " 行21列4 >= 行21列12 (" + num + ">=" + num1 + ")\r\n";
         }
         num = arrRptData[7, 4];
         num1 = arrRptData[7, 13];
