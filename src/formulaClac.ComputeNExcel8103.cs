@@ -6,8 +6,7 @@ public partial class formulaClac
 	/// </summary>
 	public string ComputeNExcel8103()
 	{
-		string xxresults="";
-		return ( xxresults);
+		return "";
 	}
 
 }

@@ -12,11 +12,10 @@ public partial class formulaClac
         return "";
     }
 
-    #region Compute N810.3
+    #region Check N810.3
     public string checkN8103(decimal[,] arrRptData)
     {
-        string text = string.Empty;
-        return text;
+        return string.Empty;
     }
 
     #endregion

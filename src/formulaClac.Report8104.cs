@@ -87,8 +87,6 @@ public partial class formulaClac
     /// </summary>
     public string ComputeNExcel8104()
     {
-        string sTN = "";
-
-        return sTN;
+        return "";
     }
 }
